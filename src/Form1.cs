@@ -975,6 +975,91 @@ namespace FF11命中計算ツール {
         }
 
         /// <summary>
+        /// 計算 reads the form when pressed. An empty box counts as 0; a box holding anything
+        /// but a whole number shows a message and leaves both results as they were.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e) {
+            bool twoHanded = this.checkBox1.Checked;
+            int mainSkill, subSkill, dex, mainWeapon, subWeapon;
+            int shared = 0;
+            try {
+                mainSkill = ReadNumber(this.textBoxBase1);
+                subSkill = ReadNumber(this.textBoxBase2);
+                dex = ReadNumber(this.textBoxBase4);
+                mainWeapon = ReadNumber(this.textBoxEqHigh1);
+                subWeapon = ReadNumber(this.textBoxEqHigh2);
+                foreach (System.Windows.Forms.TextBox slot in new System.Windows.Forms.TextBox[] {
+                        this.textBoxEqHigh3, this.textBoxEqHigh4, this.textBoxEqHigh5, this.textBoxEqHigh6,
+                        this.textBoxEqHigh7, this.textBoxEqHigh8, this.textBoxEqLow1, this.textBoxEqLow2,
+                        this.textBoxEqLow3, this.textBoxEqLow4, this.textBoxEqLow5, this.textBoxEqLow6,
+                        this.textBoxEqLow7, this.textBoxEqLow8}) {
+                    shared += ReadNumber(slot);
+                }
+            } catch (FormatException) {
+                System.Windows.Forms.MessageBox.Show("数値を入力して下さい。");
+                return;
+            }
+            foreach (System.Windows.Forms.ComboBox list in new System.Windows.Forms.ComboBox[] {
+                    this.comboBoxSP1, this.comboBoxSP2, this.comboBoxSP3, this.comboBoxSP4, this.comboBoxSP5}) {
+                System.Text.RegularExpressions.Match bonus = System.Text.RegularExpressions.Regex.Match(list.Text, @"\(\+(\d+)\)");
+                if (bonus.Success) {
+                    shared += int.Parse(bonus.Groups[1].Value);
+                }
+            }
+            // DEX gives 3/4 of itself with a two-handed weapon, half otherwise.
+            shared += twoHanded ? dex * 3 / 4 : dex / 2;
+            if (twoHanded) {
+                // The grip in the sub weapon slot counts for the two-handed weapon.
+                this.labelResultMain2.Text = AddFood(SkillAccuracy(mainSkill) + mainWeapon + subWeapon + shared).ToString();
+                this.labelResultSub2.Text = "-";
+            } else {
+                this.labelResultMain2.Text = AddFood(SkillAccuracy(mainSkill) + mainWeapon + shared).ToString();
+                this.labelResultSub2.Text = AddFood(SkillAccuracy(subSkill) + subWeapon + shared).ToString();
+            }
+        }
+
+        private static int ReadNumber(System.Windows.Forms.TextBox box) {
+            return box.Text == "" ? 0 : int.Parse(box.Text);
+        }
+
+        /// <summary>
+        /// Skill counts in full up to 200, and nine tenths of it beyond, rounded down.
+        /// </summary>
+        private static int SkillAccuracy(int skill) {
+            return skill <= 200 ? skill : 200 + (skill - 200) * 9 / 10;
+        }
+
+        /// <summary>
+        /// Adds the food in comboBox1 to one hand's total: a sushi or pizza adds a share of the
+        /// total, rounded down and no more than its cap; a pie adds 5; any other food nothing.
+        /// </summary>
+        private int AddFood(int total) {
+            switch (this.comboBox1.Text) {
+                case "ソールスシ":
+                case "スキッドスシ":
+                    return total + Math.Min(total * 15 / 100, 72);
+                case "ソールスシ+1":
+                case "スキッドスシ+1":
+                case "ブリームスシ":
+                    return total + Math.Min(total * 16 / 100, 76);
+                case "ブリームスシ+1":
+                    return total + Math.Min(total * 17 / 100, 80);
+                case "クラブスシ":
+                    return total + Math.Min(total * 13 / 100, 64);
+                case "クラブスシ+1":
+                    return total + Math.Min(total * 14 / 100, 68);
+                case "マリナーラピザ":
+                    return total + Math.Min(total * 10 / 100, 54);
+                case "マリナーラピザ+1":
+                    return total + Math.Min(total * 11 / 100, 58);
+                case "ヘッジホッグパイ":
+                case "ポーキュパインパイ":
+                    return total + 5;
+            }
+            return total;
+        }
+
+        /// <summary>
         /// Clear puts every input back to the state InitializeComponent leaves the form in. Any
         /// control added to the designer needs a matching reset here too, or Clear will leave its
         /// old value.

@@ -75,13 +75,13 @@ namespace FF11命中計算ツール {
         /// Only designer-owned components are disposed here. base.Dispose runs even if that throws,
         /// so the form's own controls are still released.
         /// </summary>
-        protected override void Dispose(bool e) {
+        protected override void Dispose(bool disposing) {
             try {
-                if (e && components != null) {
+                if (disposing && components != null) {
                     components.Dispose();
                 }
             } finally {
-                base.Dispose(e);
+                base.Dispose(disposing);
             }
         }
         /// <summary>

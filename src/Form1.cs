@@ -331,7 +331,7 @@ namespace FF11命中計算ツール {
             this.labelBase1.TabIndex = 36;
             this.labelBase1.Text = "メインスキル";
             this.labelBase1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelBase1.Click += new System.EventHandler(this.label1_Click);
+            this.labelBase1.Click += new System.EventHandler(this.labelBase1_Click);
             // 
             // labelBase2
             // 
@@ -350,7 +350,7 @@ namespace FF11命中計算ツール {
             this.labelBase4.TabIndex = 39;
             this.labelBase4.Text = "DEX合計";
             this.labelBase4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelBase4.Click += new System.EventHandler(this.label4_Click);
+            this.labelBase4.Click += new System.EventHandler(this.labelBase4_Click);
             // 
             // labelEqHigh5
             // 
@@ -360,7 +360,7 @@ namespace FF11命中計算ツール {
             this.labelEqHigh5.TabIndex = 40;
             this.labelEqHigh5.Text = "頭";
             this.labelEqHigh5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEqHigh5.Click += new System.EventHandler(this.label5_Click);
+            this.labelEqHigh5.Click += new System.EventHandler(this.labelEqHigh5_Click);
             // 
             // labelEqLow1
             // 
@@ -370,7 +370,7 @@ namespace FF11命中計算ツール {
             this.labelEqLow1.TabIndex = 41;
             this.labelEqLow1.Text = "胴";
             this.labelEqLow1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEqLow1.Click += new System.EventHandler(this.label6_Click);
+            this.labelEqLow1.Click += new System.EventHandler(this.labelEqLow1_Click);
             // 
             // labelEqHigh1
             // 
@@ -380,7 +380,7 @@ namespace FF11命中計算ツール {
             this.labelEqHigh1.TabIndex = 42;
             this.labelEqHigh1.Text = "メインウェポン";
             this.labelEqHigh1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEqHigh1.Click += new System.EventHandler(this.label7_Click);
+            this.labelEqHigh1.Click += new System.EventHandler(this.labelEqHigh1_Click);
             // 
             // labelEqLow5
             // 
@@ -390,7 +390,7 @@ namespace FF11命中計算ツール {
             this.labelEqLow5.TabIndex = 43;
             this.labelEqLow5.Text = "背";
             this.labelEqLow5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEqLow5.Click += new System.EventHandler(this.label8_Click);
+            this.labelEqLow5.Click += new System.EventHandler(this.labelEqLow5_Click);
             // 
             // labelEqLow6
             // 
@@ -824,7 +824,7 @@ namespace FF11命中計算ツール {
             this.comboBoxSP3.Size = new System.Drawing.Size(237, 20);
             this.comboBoxSP3.TabIndex = 21;
             this.comboBoxSP3.Text = "無し";
-            this.comboBoxSP3.SelectedIndexChanged += new System.EventHandler(this.comboBox5_SelectedIndexChanged);
+            this.comboBoxSP3.SelectedIndexChanged += new System.EventHandler(this.comboBoxSP3_SelectedIndexChanged);
             // 
             // label3
             // 
@@ -938,11 +938,11 @@ namespace FF11命中計算ツール {
         /// InitializeComponent subscribes this handler to labelBase1.Click. Deleting it without
         /// removing that subscription stops the form from compiling.
         /// </summary>
-        private void label1_Click(object sender, EventArgs e) {
+        private void labelBase1_Click(object sender, EventArgs e) {
 
         }
 
-        private void label5_Click(object sender, EventArgs e) {
+        private void labelEqHigh5_Click(object sender, EventArgs e) {
 
         }
 
@@ -954,15 +954,15 @@ namespace FF11命中計算ツール {
 
         }
 
-        private void label8_Click(object sender, EventArgs e) {
+        private void labelEqLow5_Click(object sender, EventArgs e) {
 
         }
 
-        private void label7_Click(object sender, EventArgs e) {
+        private void labelEqHigh1_Click(object sender, EventArgs e) {
 
         }
 
-        private void label6_Click(object sender, EventArgs e) {
+        private void labelEqLow1_Click(object sender, EventArgs e) {
 
         }
 
@@ -1101,7 +1101,7 @@ namespace FF11命中計算ツール {
             this.comboBoxSP5.Text = "無し";
         }
 
-        private void label4_Click(object sender, EventArgs e) {
+        private void labelBase4_Click(object sender, EventArgs e) {
 
         }
 
@@ -1131,10 +1131,7 @@ namespace FF11命中計算ツール {
             Module1.exit(0);
         }
 
-        /// <summary>
-        /// InitializeComponent subscribes this to comboBoxSP3, not to any control named comboBox5.
-        /// </summary>
-        private void comboBox5_SelectedIndexChanged(object sender, EventArgs e) {
+        private void comboBoxSP3_SelectedIndexChanged(object sender, EventArgs e) {
 
         }
 
